@@ -15,7 +15,7 @@ public static class Program
 		// The editor's build step, then the downloader's part.
 		string zip = AppZipUtils.CompressFileLZMA((AppDefine.HOT_ASSET_FOLDER + AppDefine.HOT_ASSETS_DIR).TrimEnd('/'));
 		AppAssetCtrl.Instance.SaveAssetFile(Path.GetFileNameWithoutExtension(zip), File.ReadAllBytes(zip));
-		AppHotUpdate.installed.Take();
+		AppHotUpdate.Installed.Take();
 
 		string root = Application.persistentDataPath + "/" + AppDefine.HOT_ASSETS_DIR;
 		string[] files = Directory.GetFiles(root, "*", SearchOption.AllDirectories);

@@ -3,7 +3,7 @@ using System.Collections.Concurrent;
 public class AppHotUpdate
 {
 	// The names of the installed archives, in order; a caller waits on it with Take.
-	public static BlockingCollection<string> installed = new BlockingCollection<string>();
+	public static BlockingCollection<string> Installed = new BlockingCollection<string>();
 
 	// The downloaded archive is written: install it.
 	public static void DownloadAssetSucess(string name)
@@ -13,6 +13,6 @@ public class AppHotUpdate
 
 	public static void InstallAssetSucess(string name)
 	{
-		installed.Add(name);
+		Installed.Add(name);
 	}
 }

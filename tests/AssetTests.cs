@@ -34,7 +34,7 @@ public class AssetTests : IDisposable
 	void SaveAndInstall(byte[] archive)
 	{
 		AppAssetCtrl.Instance.SaveAssetFile("HotAssets", archive);
-		Assert.True(AppHotUpdate.installed.TryTake(out string name, 30000));
+		Assert.True(AppHotUpdate.Installed.TryTake(out string name, 30000));
 		Assert.Equal("HotAssets", name);
 	}
 

@@ -86,7 +86,7 @@ namespace LuaInterface
 		}
 
 		// The value at pos as the type t: as ToObject, with a Color table taken for a Color32.
-		public static object ToVar(IntPtr L, int pos, Type t)
+		internal static object ToVar(IntPtr L, int pos, Type t)
 		{
 			object o = ToObject(L, pos);
 			if (t == typeof(Color32) && o is Color c)

@@ -67,7 +67,7 @@ namespace LuaInterface
 			return true;
 		}
 
-		public static bool CheckType(IntPtr L, Type t, int pos)
+		internal static bool CheckType(IntPtr L, Type t, int pos)
 		{
 			Lua lua = Lua.FromIntPtr(L);
 			pos = lua.AbsIndex(pos);

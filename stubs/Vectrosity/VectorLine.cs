@@ -71,14 +71,17 @@ namespace Vectrosity
 		public bool trigger;
 		public PhysicsMaterial2D physicsMaterial;
 		public bool alignOddWidthToPixels;
-		public Canvas drawCanvas;
-		public UnityEngine.UI.Mask mask;
-		public Color32 frontCapColor;
-		public Color32 backCapColor;
-		public int frontCapIndex;
-		public int backCapIndex;
-		public bool normals;
-		public bool tangents;
+		// What the canvas, mask, end cap and mesh calls set: kept, nothing is drawn with it.
+		Canvas drawCanvas;
+		UnityEngine.UI.Mask mask;
+		Color32 frontCapColor;
+		Color32 backCapColor;
+		int frontCapIndex;
+		int backCapIndex;
+#pragma warning disable CS0414
+		bool normals;
+		bool tangents;
+#pragma warning restore CS0414
 		Color32 lineColor = new Color32(255, 255, 255, 255);
 		float width;
 		List<Color32> colors = new List<Color32>();
