@@ -36,7 +36,7 @@ public class LuaBindingTests : IDisposable
 			assert(flat.is2D and flat.name == 'flat' and flat.lineType == LineType.Discrete)
 			local solid = VectorLine.New('solid', points3, 3, LineType.Continuous)
 			assert(not solid.is2D and solid.name == 'solid' and solid.lineType == LineType.Continuous)
-			assert(tostring(solid) == 'Vectrosity.VectorLine')
+			assert(tostring(solid) == 'Vectrosity.VectorLine' and VectorLine.Version():find('stand-in', 1, true))
 			assert(#solid.points3 == 2)");
 	}
 

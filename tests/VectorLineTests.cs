@@ -31,6 +31,7 @@ public class VectorLineTests : IDisposable
 	public void ShapesWriteTheirPoints()
 	{
 		lua["rect"] = new Rect(1, 2, 3, 4);
+		lua["quad"] = new Mesh { vertices = new[] { new Vector3(0, 0, 0), new Vector3(1, 0, 0), new Vector3(1, 1, 0), new Vector3(0, 1, 0) }, triangles = new[] { 0, 1, 2, 0, 2, 3 } };
 		lua.DoString(@"
 			continuous, discrete = line3(LineType.Continuous), line3(LineType.Discrete)
 			continuous:MakeCircle(Vector3.New(1, 1, 0), 5, 8)
@@ -49,7 +50,19 @@ public class VectorLineTests : IDisposable
 			assert(#spline.points3 == 5 and near(spline:GetPoint3D01(1).z, 2))
 			local curve = line2(LineType.Continuous)
 			curve:MakeCurve({Vector2.New(0, 0), Vector2.New(0, 1), Vector2.New(1, 1), Vector2.New(1, 0)}, 10)
-			assert(#curve.points2 == 11 and near(curve:GetPoint01(0.5).y, 0.75))");
+			assert(#curve.points2 == 11 and near(curve:GetPoint01(0.5).y, 0.75))
+			local rounded = line2(LineType.Continuous)
+			rounded:MakeRoundedRect(Vector3.New(0, 0, 0), Vector3.New(4, 4, 0), 1, 30)
+			assert(#rounded.points2 == 125 and math.abs(rounded:GetLength() - (8 + 2 * math.pi)) < 0.01)
+			local arc = line2(LineType.Discrete)
+			arc:MakeArc(Vector3.New(0, 0, 0), 2, 2, 0, 90, 30)
+			assert(#arc.points2 == 60 and math.abs(arc:GetLength() - math.pi) < 0.01)
+			local cube = line3(LineType.Discrete)
+			cube:MakeCube(Vector3.New(0, 0, 0), 1, 2, 3)
+			assert(#cube.points3 == 24 and cube:GetLength() == 24)
+			local wire = line3(LineType.Discrete)
+			wire:MakeWireframe(quad)
+			assert(#wire.points3 == 10 and near(wire:GetLength(), 4 + math.sqrt(2)))");
 		List<Vector3> continuous = ((Vectrosity.VectorLine)lua["continuous"]).points3, discrete = ((Vectrosity.VectorLine)lua["discrete"]).points3;
 		Assert.Equal(9, continuous.Count);
 		Assert.Equal(16, discrete.Count);
@@ -91,7 +104,8 @@ public class VectorLineTests : IDisposable
 			assert(not hit and index == -1)
 			hit, index = line:Selected(Vector2.New(2, 3), 1, nil, cam)
 			assert(hit and index == 1)
-			assert(line:Selected(Vector2.New(4, 5.5), 0, 1, nil) and not line:Selected(Vector2.New(4, 5.5), cam))");
+			assert(line:Selected(Vector2.New(4, 5.5), 0, 1, nil) and not line:Selected(Vector2.New(4, 5.5), cam))
+			assert(select('#', line:Selected(Vector2.New(4, 4), cam)) == 1)");
 	}
 
 	[Fact]
