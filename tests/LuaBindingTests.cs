@@ -4,26 +4,35 @@ using LuaInterface;
 using UnityEngine;
 using Xunit;
 
-public class LuaBindingTests : IDisposable
+// A Lua state bound as the game binds it, with the names the scripts use.
+public abstract class BoundLua : IDisposable
 {
-	LuaState lua = new LuaState();
+	protected LuaState lua = new LuaState();
 
-	public LuaBindingTests()
+	protected BoundLua()
 	{
 		LuaBinder.Bind(lua);
 		lua.DoString(@"
 			VectorLine = Vectrosity.VectorLine
-			LineType = Vectrosity.LineType
-			function fails(f, ...)
-				local ok, message = pcall(f, ...)
-				assert(not ok, 'expected an error')
-				return message
-			end");
+			LineType = Vectrosity.LineType");
 	}
 
 	public void Dispose()
 	{
 		lua.Dispose();
+	}
+}
+
+public class LuaBindingTests : BoundLua
+{
+	public LuaBindingTests()
+	{
+		lua.DoString(@"
+			function fails(f, ...)
+				local ok, message = pcall(f, ...)
+				assert(not ok, 'expected an error')
+				return message
+			end");
 	}
 
 	[Fact]

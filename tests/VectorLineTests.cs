@@ -1,30 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LuaInterface;
 using UnityEngine;
 using Xunit;
 
-public class VectorLineTests : IDisposable
+public class VectorLineTests : BoundLua
 {
-	LuaState lua = new LuaState();
-
 	public VectorLineTests()
 	{
-		LuaBinder.Bind(lua);
 		lua.DoString(@"
-			VectorLine = Vectrosity.VectorLine
-			LineType = Vectrosity.LineType
 			function near(a, b) return math.abs(a - b) < 1e-4 end
 			function line2(lineType) return VectorLine.New('l', VectorLine.BytesToVector2List(''), 2, lineType) end
 			function line3(lineType) return VectorLine.New('l', VectorLine.BytesToVector3List(''), 2, lineType) end
 			-- a bent line: (0,0) to (4,0) to (4,4)
 			function bent() return VectorLine.New('bent', VectorLine.BytesToVector2List(string.pack('<ffffff', 0, 0, 4, 0, 4, 4)), 2, LineType.Continuous) end");
-	}
-
-	public void Dispose()
-	{
-		lua.Dispose();
 	}
 
 	[Fact]

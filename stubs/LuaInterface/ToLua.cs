@@ -137,7 +137,8 @@ namespace LuaInterface
 			return lua.ToBuffer(pos, false);
 		}
 
-		// Vectors and colours are read from a table's fields without a type check; a missing field is 0.
+		// Vectors and colours are read from a table's fields without a type check: a missing field, or a
+		// value that is no table, gives 0.
 		public static Vector2 ToVector2(IntPtr L, int pos)
 		{
 			return (Vector2)ReadValue(Lua.FromIntPtr(L), pos, typeof(Vector2));

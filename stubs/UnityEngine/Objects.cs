@@ -40,6 +40,7 @@ namespace UnityEngine
 			return File.Exists(path) ? new AssetBundle() : null;
 		}
 
+		// The stand-in loads no assets from the file, so there is nothing to free.
 		public void Unload(bool unloadAllLoadedObjects)
 		{
 		}

@@ -21,8 +21,11 @@ namespace Vectrosity
 		public List<VectorLine> lines = new List<VectorLine>();
 		public bool enabled = true;
 
+		// Redraws the lines it keeps, while enabled.
 		public void CheckDistance()
 		{
+			if (!enabled)
+				return;
 			foreach (VectorLine line in lines)
 				line.Draw3D();
 		}
@@ -118,6 +121,7 @@ namespace Vectrosity
 			this.width = width;
 			this.lineType = lineType;
 			this.joins = joins;
+			rectTransform = new GameObject(name).AddComponent<RectTransform>();
 		}
 
 		public static string Version()
@@ -475,7 +479,7 @@ namespace Vectrosity
 		public void SetColor(Color32 color)
 		{
 			lineColor = color;
-			SetColor(color, 0, colors.Count);
+			SetColor(color, 0, colors.Count - 1);
 		}
 
 		public void SetColor(Color32 color, int index)
@@ -505,7 +509,7 @@ namespace Vectrosity
 		public void SetWidth(float width)
 		{
 			this.width = width;
-			SetWidth(width, 0, widths.Count);
+			SetWidth(width, 0, widths.Count - 1);
 		}
 
 		public void SetWidth(float width, int index)
@@ -709,6 +713,7 @@ namespace Vectrosity
 			}
 		}
 
+		// Nothing is projected through a camera, so a 3D line's mesh is made as Draw makes it.
 		public void Draw3D()
 		{
 			Draw();
