@@ -53,6 +53,8 @@ public  class AppAssetCtrl
             return loadBundleName[name];
         AppUtils.Log("Asset Load: " + name);
         AssetBundle bundle = AssetBundle.LoadFromFile(Application.persistentDataPath + "/" + name);
+        if (bundle == null)
+            return null;
         bundle.name = name;
         // The cache key is the full path, including the HOT_ASSETS_DIR prefix.
         loadBundleName.Add(bundle.name, bundle);

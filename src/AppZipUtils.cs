@@ -63,8 +63,12 @@ public class AppZipUtils
 			Directory.CreateDirectory (fileFolder);
 		}
 
-		Stream writeStream = (Stream)(new FileStream (fileFolder + fileName + ".zip", FileMode.Create));
 		byte[] deBuffer = AESDecrypt (buffer);
+		if (deBuffer == null) {
+			AppUtils.Log ("Download Fail: " + fileName);
+			return;
+		}
+		Stream writeStream = (Stream)(new FileStream (fileFolder + fileName + ".zip", FileMode.Create));
 		writeStream.Write (deBuffer, 0, deBuffer.Length);
 		writeStream.Close ();
 		writeStream.Dispose ();
@@ -230,7 +234,7 @@ public class AppZipUtils
 
 	private static void DecompressUpkFile(string filePath, string folder)
 	{
-		FileStream fileStream = new FileStream (filePath, FileMode.Open);
+		using FileStream fileStream = new FileStream (filePath, FileMode.Open);
 		
 		byte[] buffer = new byte[fileStream.Length];
 		fileStream.Read (buffer, 0, (int)fileStream.Length);
@@ -258,7 +262,7 @@ public class AppZipUtils
 			{
 				Directory.CreateDirectory(saveFolder);
 			}
-			Stream writeStream = (Stream)(new FileStream (savePath, FileMode.Create));
+			using Stream writeStream = (Stream)(new FileStream (savePath, FileMode.Create));
 			writeStream.Write(buffer, pos, valueLength);
 			writeStream.Close ();
 			writeStream.Dispose ();

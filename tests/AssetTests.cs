@@ -85,8 +85,29 @@ public class AssetTests : IDisposable
 	}
 
 	[Fact]
+	public void DownloadThatCannotBeDecryptedIsReportedAndLeavesNoFile()
+	{
+		string folder = Application.persistentDataPath + "/TempUpdate/";
+		TextWriter stdout = Console.Out;
+		StringWriter log = new StringWriter();
+		Console.SetOut(log);
+		try
+		{
+			AppZipUtils.SaveAssetFile(new byte[] { 1, 2, 3 }, folder, "HotAssets");
+		}
+		finally
+		{
+			Console.SetOut(stdout);
+		}
+		Assert.Contains("Download Fail: HotAssets", log.ToString());
+		Assert.False(File.Exists(folder + "HotAssets.zip"));
+	}
+
+	[Fact]
 	public void LoadedBundleIsCachedUntilUnloaded()
 	{
+		// Not installed yet: no bundle, and nothing cached for the path.
+		Assert.Null(AppAssetCtrl.Instance.LoadAssetBundle("ui/panel.bundle"));
 		WriteFile(Application.persistentDataPath + "/" + AppDefine.HOT_ASSETS_DIR + "ui/panel.bundle", "panel");
 
 		AssetBundle bundle = AppAssetCtrl.Instance.LoadAssetBundle("ui/panel.bundle");
