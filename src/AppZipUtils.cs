@@ -12,7 +12,7 @@ public class AppZipUtils
 
 	public static string CompressFileLZMA(string inFile)
 	{
-		string upkFilePath = CerateUpkFile(inFile);
+		string upkFilePath = CreateUpkFile(inFile);
 		string tempFile = inFile + ".lzma";
 		string outFile = inFile + ".zip";
 		AppUtils.Log ("Zip: " + inFile + " ==> " + outFile);
@@ -185,7 +185,7 @@ public class AppZipUtils
 	/// <summary>
 	/// 生成Upk文件
 	/// </summary>
-	private static string CerateUpkFile(string filePath)
+	private static string CreateUpkFile(string filePath)
 	{
 		string upkFilePath = filePath + ".upk";
 		FileStream newFileStream = new FileStream (upkFilePath, FileMode.Create);
@@ -242,10 +242,10 @@ public class AppZipUtils
 		string baseFullPath = Path.GetFullPath (folder + "/");
 		int pos = 0;
 		while (pos < fileStream.Length) {
-			int keyLenth = System.BitConverter.ToInt32 (buffer, pos);
+			int keyLength = System.BitConverter.ToInt32 (buffer, pos);
 			pos += 4;
-			string keyString = System.Text.Encoding.UTF8.GetString (buffer, pos, keyLenth);
-			pos += keyLenth;
+			string keyString = System.Text.Encoding.UTF8.GetString (buffer, pos, keyLength);
+			pos += keyLength;
 
 			int valueLength = System.BitConverter.ToInt32 (buffer, pos);
 			pos += 4;
