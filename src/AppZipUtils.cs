@@ -30,14 +30,14 @@ public class AppZipUtils
 		inF.Flush ();
 		inF.Close ();
 
-		Stream stream = (Stream)(new FileStream(tempFile, FileMode.Open));
+		Stream stream = new FileStream(tempFile, FileMode.Open);
 		byte[] tempBuffer = new byte[stream.Length];
 		stream.Read (tempBuffer, 0, tempBuffer.Length);
 		stream.Close ();
 
 		byte[] writeBuffer = AESEncrypt (tempBuffer);
 
-		Stream writeStream = (Stream)(new FileStream(outFile, FileMode.Create));
+		Stream writeStream = new FileStream(outFile, FileMode.Create);
 		BinaryWriter writeBinary = new BinaryWriter (writeStream);
 		writeBinary.Write (writeBuffer);
 		writeBinary.Close ();
@@ -68,7 +68,7 @@ public class AppZipUtils
 			AppUtils.Log ("Download Fail: " + fileName);
 			return;
 		}
-		Stream writeStream = (Stream)(new FileStream (fileFolder + fileName + ".zip", FileMode.Create));
+		Stream writeStream = new FileStream (fileFolder + fileName + ".zip", FileMode.Create);
 		writeStream.Write (deBuffer, 0, deBuffer.Length);
 		writeStream.Close ();
 		writeStream.Dispose ();
@@ -262,7 +262,7 @@ public class AppZipUtils
 			{
 				Directory.CreateDirectory(saveFolder);
 			}
-			using Stream writeStream = (Stream)(new FileStream (savePath, FileMode.Create));
+			using Stream writeStream = new FileStream (savePath, FileMode.Create);
 			writeStream.Write(buffer, pos, valueLength);
 			writeStream.Close ();
 			writeStream.Dispose ();
