@@ -45,19 +45,19 @@ public  class AppAssetCtrl
         th.Start();
     }
     //***************加载**
-    Dictionary<string, AssetBundle> loadBundleName = new Dictionary<string, AssetBundle>();
+    Dictionary<string, AssetBundle> loadedBundles = new Dictionary<string, AssetBundle>();
 
     private AssetBundle LoadBundle(string name)
     {
-        if (loadBundleName.ContainsKey(name))
-            return loadBundleName[name];
+        if (loadedBundles.ContainsKey(name))
+            return loadedBundles[name];
         AppUtils.Log("Asset Load: " + name);
         AssetBundle bundle = AssetBundle.LoadFromFile(Application.persistentDataPath + "/" + name);
         if (bundle == null)
             return null;
         bundle.name = name;
         // The cache key is the full path, including the HOT_ASSETS_DIR prefix.
-        loadBundleName.Add(bundle.name, bundle);
+        loadedBundles.Add(bundle.name, bundle);
         return bundle;
     }
 
@@ -76,11 +76,11 @@ public  class AppAssetCtrl
     /// </summary>
     public void UnloadAssetBundle(string name)
     {
-        if (loadBundleName.ContainsKey(name))
+        if (loadedBundles.ContainsKey(name))
         {
             AppUtils.Log("Asset UnLoad: " + name);
-            loadBundleName[name].Unload(false);
-            loadBundleName.Remove(name);
+            loadedBundles[name].Unload(false);
+            loadedBundles.Remove(name);
         }
     }
 }
